@@ -121,7 +121,7 @@ public class HeadlineCreatorTests {
         headline.FontFace = "";
         headline.FontSize = 0;
         headline.Rotation = 400;
-        Assert.Equal("Navision Dynamic\nImaging - HeadlineCreator", headline.TextString);
+        Assert.Equal(new HeadlineCreator().TextString, headline.TextString);
         Assert.Equal("Arial", headline.FontFace);
         Assert.Equal(600, headline.Resolution);
         Assert.Equal(7, headline.FontSize);
