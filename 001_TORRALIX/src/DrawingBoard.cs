@@ -89,6 +89,8 @@ namespace TORRALIX
 			// graphic and bitmap keep whatever they held before.
 			try
 			{
+				Bitmap OldBitmap=bitmap;
+				Graphics OldGraphic=graphic;
 				// Pixels use 24 bits with no alpha, so whatever is drawn is stored opaque. A saved
 				// file never carries transparency.
 				bitmap=new Bitmap(Width,Height,PixelFormat.Format24bppRgb);
@@ -98,6 +100,9 @@ namespace TORRALIX
 				graphic=Graphics.FromImage(bitmap);
 				graphic.TextRenderingHint=TextRenderingHint.AntiAlias;
 				graphic.SmoothingMode=SmoothingMode.AntiAlias;
+				// Only once the new board stands is the one it replaces released
+				OldGraphic?.Dispose();
+				OldBitmap?.Dispose();
 				return true;
 			}
 			catch
@@ -193,7 +198,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw the edge of a rectangular shape
-				graphic.DrawRectangle(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),FromX,FromY,Width,Height);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawRectangle(DrawPen,FromX,FromY,Width,Height);
+				}
 
 				return true;
 			}
@@ -220,7 +228,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(BrushColor);
 
 				// Fill out a rectangle
-				graphic.FillRectangle(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),FromX,FromY,Width,Height);
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				{
+					graphic.FillRectangle(FillBrush,FromX,FromY,Width,Height);
+				}
 				
 				return true;
 			}
@@ -247,7 +258,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw the edge of an ellipse
-				graphic.DrawEllipse(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),FromX,FromY,Width,Height);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawEllipse(DrawPen,FromX,FromY,Width,Height);
+				}
 
 				return true;
 			}
@@ -274,7 +288,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(BrushColor);
 
 				// Fill the interior of an ellipse
-				graphic.FillEllipse(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),FromX,FromY,Width,Height);
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				{
+					graphic.FillEllipse(FillBrush,FromX,FromY,Width,Height);
+				}
 
 				return true;
 			}
@@ -314,7 +331,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw curve 
-				graphic.DrawClosedCurve(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),ArrayPoint);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawClosedCurve(DrawPen,ArrayPoint);
+				}
 				
 				return true;
 			}
@@ -351,7 +371,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(BrushColor);
 
 				// Fill out a curved objects
-				graphic.FillClosedCurve(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),ArrayPoint);
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				{
+					graphic.FillClosedCurve(FillBrush,ArrayPoint);
+				}
 
 				return true;
 			}
@@ -387,7 +410,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw a polygon
-				graphic.DrawPolygon(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),ArrayPoint);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawPolygon(DrawPen,ArrayPoint);
+				}
 
 				return true;
 			}
@@ -423,7 +449,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(BrushColor);
 
 				// Fill the interior of a multi-edged figure
-				graphic.FillPolygon(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),ArrayPoint);
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				{
+					graphic.FillPolygon(FillBrush,ArrayPoint);
+				}
 				
 				return true;
 			}
@@ -452,7 +481,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw the edge of a pie-shaped area
-				graphic.DrawPie(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),FromX,FromY,Width,Height,StartAngle,SweepAngle);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawPie(DrawPen,FromX,FromY,Width,Height,StartAngle,SweepAngle);
+				}
 
 				return true;
 			}
@@ -479,7 +511,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(BrushColor);
 
 				// Fill out a pie-shaped area
-				graphic.FillPie(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),FromX,FromY,Width,Height,StartAngle,SweepAngle);
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				{
+					graphic.FillPie(FillBrush,FromX,FromY,Width,Height,StartAngle,SweepAngle);
+				}
 
 				return true;
 			}
@@ -505,7 +540,10 @@ namespace TORRALIX
 				// Data format conversion
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
-				graphic.DrawLine(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),new Point(FromX,FromY),new Point(ToX,ToY));
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawLine(DrawPen,new Point(FromX,FromY),new Point(ToX,ToY));
+				}
 
 				return true;
 			}
@@ -532,7 +570,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw an arc
-				graphic.DrawArc(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),FromX,FromY,Width,Height,StartAngle,SweepAngle);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawArc(DrawPen,FromX,FromY,Width,Height,StartAngle,SweepAngle);
+				}
 
 				return true;
 			}
@@ -559,7 +600,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw a Bezier spline based on the four points
-				graphic.DrawBezier(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),X1,Y1,X2,Y2,X3,Y3,X4,Y4);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawBezier(DrawPen,X1,Y1,X2,Y2,X3,Y3,X4,Y4);
+				}
 
 				return true;
 			}
@@ -595,7 +639,10 @@ namespace TORRALIX
 				byte[] Temp=BitConverter.GetBytes(PenColor);
 
 				// Draw a curve
-				graphic.DrawCurve(new Pen(new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),PenWidth),ArrayPoint);
+				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				{
+					graphic.DrawCurve(DrawPen,ArrayPoint);
+				}
 				
 				return true;
 			}
@@ -621,14 +668,18 @@ namespace TORRALIX
 				// Text is always drawn in the regular style. FontSize is in points, so its pixel
 				// size depends on the resolution given to InitializeGraphic.
 				FontStyle FStyle=FontStyle.Regular;
-				Font CurrentFont=new Font(FontFace,FontSize,FStyle);
-				StringFormat FFormat=new StringFormat();
-
-				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(FontColor);
-				
-				// Output a string
-				graphic.DrawString(Text,CurrentFont,new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])),new Point(FromX,FromY),FFormat);
+				using (Font CurrentFont=new Font(FontFace,FontSize,FStyle))
+				using (StringFormat FFormat=new StringFormat())
+				{
+					// Data format conversion
+					byte[] Temp=BitConverter.GetBytes(FontColor);
+					
+					// Output a string
+					using (SolidBrush FontBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+					{
+						graphic.DrawString(Text,CurrentFont,FontBrush,new Point(FromX,FromY),FFormat);
+					}
+				}
 
 				return true;
 			}
@@ -671,6 +722,8 @@ namespace TORRALIX
 				Height=(int)TextSize.Height;
 				PrivateGraphic.Dispose();
 				PrivateBitmap.Dispose();
+				FFormat.Dispose();
+				CurrentFont.Dispose();
 
 				return true;
 			}

@@ -437,10 +437,25 @@ namespace TORRALIX
 				{
 					OutputGraphic.DrawLine(bBorderPen,P2,P4);
 				}
+				bBorderPen.Dispose();
+				bBorderBrush.Dispose();
 			}
 			
 			// save bitmap in file
-			OutputBitmap.Save(strFilename,ImageFormat.Bmp);
+			try
+			{
+				OutputBitmap.Save(strFilename,ImageFormat.Bmp);
+			}
+			finally
+			{
+				// The drawing objects are released whether or not the file was written
+				OutputGraphic.Dispose();
+				OutputBitmap.Dispose();
+				sBrush.Dispose();
+				bBrush.Dispose();
+				FFormat.Dispose();
+				CurrentFont.Dispose();
+			}
 
 			return true;
 		}
