@@ -195,10 +195,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw the edge of a rectangular shape
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawRectangle(DrawPen,FromX,FromY,Width,Height);
 				}
@@ -225,10 +225,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(BrushColor);
+				byte[] ColorBytes=BitConverter.GetBytes(BrushColor);
 
 				// Fill out a rectangle
-				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2])))
 				{
 					graphic.FillRectangle(FillBrush,FromX,FromY,Width,Height);
 				}
@@ -255,10 +255,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw the edge of an ellipse
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawEllipse(DrawPen,FromX,FromY,Width,Height);
 				}
@@ -285,10 +285,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(BrushColor);
+				byte[] ColorBytes=BitConverter.GetBytes(BrushColor);
 
 				// Fill the interior of an ellipse
-				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2])))
 				{
 					graphic.FillEllipse(FillBrush,FromX,FromY,Width,Height);
 				}
@@ -328,10 +328,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw curve 
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawClosedCurve(DrawPen,ArrayPoint);
 				}
@@ -368,10 +368,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(BrushColor);
+				byte[] ColorBytes=BitConverter.GetBytes(BrushColor);
 
 				// Fill out a curved objects
-				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2])))
 				{
 					graphic.FillClosedCurve(FillBrush,ArrayPoint);
 				}
@@ -407,10 +407,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw a polygon
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawPolygon(DrawPen,ArrayPoint);
 				}
@@ -446,10 +446,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(BrushColor);
+				byte[] ColorBytes=BitConverter.GetBytes(BrushColor);
 
 				// Fill the interior of a multi-edged figure
-				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2])))
 				{
 					graphic.FillPolygon(FillBrush,ArrayPoint);
 				}
@@ -478,10 +478,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw the edge of a pie-shaped area
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawPie(DrawPen,FromX,FromY,Width,Height,StartAngle,SweepAngle);
 				}
@@ -508,10 +508,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(BrushColor);
+				byte[] ColorBytes=BitConverter.GetBytes(BrushColor);
 
 				// Fill out a pie-shaped area
-				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+				using (SolidBrush FillBrush=new SolidBrush(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2])))
 				{
 					graphic.FillPie(FillBrush,FromX,FromY,Width,Height,StartAngle,SweepAngle);
 				}
@@ -538,9 +538,9 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawLine(DrawPen,new Point(FromX,FromY),new Point(ToX,ToY));
 				}
@@ -567,10 +567,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw an arc
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawArc(DrawPen,FromX,FromY,Width,Height,StartAngle,SweepAngle);
 				}
@@ -597,10 +597,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw a Bezier spline based on the four points
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawBezier(DrawPen,X1,Y1,X2,Y2,X3,Y3,X4,Y4);
 				}
@@ -636,10 +636,10 @@ namespace TORRALIX
 			try
 			{
 				// Data format conversion
-				byte[] Temp=BitConverter.GetBytes(PenColor);
+				byte[] ColorBytes=BitConverter.GetBytes(PenColor);
 
 				// Draw a curve
-				using (Pen DrawPen=new Pen(Color.FromArgb(Temp[0],Temp[1],Temp[2]),PenWidth))
+				using (Pen DrawPen=new Pen(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2]),PenWidth))
 				{
 					graphic.DrawCurve(DrawPen,ArrayPoint);
 				}
@@ -672,10 +672,10 @@ namespace TORRALIX
 				using (StringFormat FFormat=new StringFormat())
 				{
 					// Data format conversion
-					byte[] Temp=BitConverter.GetBytes(FontColor);
+					byte[] ColorBytes=BitConverter.GetBytes(FontColor);
 					
 					// Output a string
-					using (SolidBrush FontBrush=new SolidBrush(Color.FromArgb(Temp[0],Temp[1],Temp[2])))
+					using (SolidBrush FontBrush=new SolidBrush(Color.FromArgb(ColorBytes[0],ColorBytes[1],ColorBytes[2])))
 					{
 						graphic.DrawString(Text,CurrentFont,FontBrush,new Point(FromX,FromY),FFormat);
 					}
