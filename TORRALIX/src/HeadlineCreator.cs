@@ -491,16 +491,16 @@ namespace TORRALIX
 			// 0x10F gives the same result as 15.
 			byte bEnum=(byte)intEnum;
 			byte bByteValue;
-			int first=1;
+			int intMask=1;
 			int i;
 
 			for (i=0;i<intBitsQuantity;i++)
 			{
-				bByteValue=(byte)first;
+				bByteValue=(byte)intMask;
 				// Bit i of the value goes to element i. For example 5 (binary 0101) with 4 bits
 				// gives true, false, true, false.
 				bBits[i]=((bEnum&bByteValue)==bByteValue);
-				first <<= 1;
+				intMask <<= 1;
 			}
 
 			return bBits;
