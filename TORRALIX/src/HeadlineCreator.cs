@@ -782,7 +782,7 @@ namespace TORRALIX
 					decRotation=0;
 				}
 				// The angle is also kept in radians, for example 90 degrees gives about 1.5708.
-				fAngle=(float)(0.017453292519943295 * (double)decRotation);
+				fAngle=(float)(Math.PI/180 * (double)decRotation);
 			}
 		}
 		

@@ -637,7 +637,7 @@ namespace TORRALIX
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.Name = "frmHeadlineCreatorAbout";
-			this.Opacity = 0.8999999761581421;
+			this.Opacity = 0.9F;
 			this.ShowInTaskbar = false;
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
