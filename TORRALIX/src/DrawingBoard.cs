@@ -667,8 +667,7 @@ namespace TORRALIX
 			{
 				// Text is always drawn in the regular style. FontSize is in points, so its pixel
 				// size depends on the resolution given to InitializeGraphic.
-				FontStyle FStyle=FontStyle.Regular;
-				using (Font CurrentFont=new Font(FontFace,FontSize,FStyle))
+				using (Font CurrentFont=new Font(FontFace,FontSize,FontStyle.Regular))
 				using (StringFormat FFormat=new StringFormat())
 				{
 					// Data format conversion
@@ -705,8 +704,7 @@ namespace TORRALIX
 			try
 			{
 				// Define CurrentFont
-				FontStyle FStyle=FontStyle.Regular;
-				Font CurrentFont=new Font(FontFace,FontSize,FStyle);
+				Font CurrentFont=new Font(FontFace,FontSize,FontStyle.Regular);
 				StringFormat FFormat=new StringFormat();
 
 				// measure string size 
@@ -743,8 +741,7 @@ namespace TORRALIX
 		public int[] CreateArrayInt(int Size)
 		{
 			// A negative Size throws OverflowException. Zero gives an empty array.
-			int[] retArray = new int[Size];
-			return retArray;
+			return new int[Size];
 		}
 
 		/// <summary>
@@ -756,8 +753,7 @@ namespace TORRALIX
 		/// </returns>
 		public string[] CreateArrayString(int Size)
 		{
-			string[] retArray = new string[Size];
-			return retArray;
+			return new string[Size];
 		}
 
 		/// <summary>

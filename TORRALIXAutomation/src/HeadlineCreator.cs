@@ -136,7 +136,7 @@ public class HeadlineCreator {
         get { return (int)torralix.Rotation; }
         // Any int converts to decimal exactly, so the setter never loses precision. Only whole
         // degrees can be set through this interface.
-        set { torralix.Rotation = (decimal)value; }
+        set { torralix.Rotation = value; }
     }
 
 
