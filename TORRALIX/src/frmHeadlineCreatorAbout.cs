@@ -100,7 +100,7 @@ namespace TORRALIX
 			this.tbBorderPlacement.Text      = hc.BorderPlacement.ToString();
 			this.tblblFilename.Text          = "Filename";
 			// Filename is read through ToString, so a null Filename throws here, whereas a null
-			// TextString on line 61 just leaves the box empty.
+			// TextString above just leaves the box empty.
 			this.tbFilename.Text             = hc.Filename.ToString();
 		}
 
